@@ -81,8 +81,8 @@ namespace 蓝牛宾馆管理系统
         }
 
         /// <summary>
-        /// Counts the nights between two times by moving the start back to a noon boundary, then
-        /// rounding the span to whole days.
+        /// Counts the nights between two times by moving the start back and the end on to a noon
+        /// boundary, then rounding the span to whole days.
         /// </summary>
         public static int Get_天数(DateTime startTime, DateTime endTime)
         {
@@ -94,9 +94,11 @@ namespace 蓝牛宾馆管理系统
             {
                 startTime = startTime.AddHours(-12 - startTime.Hour);
             }
+            // An end after noon moves on 36 - Hour hours, to noon of the next day. For example,
+            // 14:00 and 21:00 on day 2 both become 12:00 on day 3.
             if (endTime.Hour > 12)
             {
-                endTime = endTime.AddHours(12 + endTime.Hour);
+                endTime = endTime.AddHours(36 - endTime.Hour);
             }
 
             TimeSpan span = new TimeSpan(endTime.Ticks - startTime.Ticks);
