@@ -110,6 +110,16 @@ namespace 蓝牛宾馆管理系统
         }
 
         /// <summary>
+        /// The number a NumericUpDown shows. Under Mono its Value can keep the number of an earlier
+        /// edit once the box is edited again, so the shown text wins when it parses.
+        /// </summary>
+        public static decimal Get_数值(NumericUpDown n)
+        {
+            decimal v;
+            return decimal.TryParse(n.Text, out v) ? Math.Max(n.Minimum, Math.Min(n.Maximum, v)) : n.Value;
+        }
+
+        /// <summary>
         /// Overwrites every listed column of the b_room row with this ID from the given room and
         /// always blanks b_outDate. Numeric fields are written as they are; text fields are
         /// escaped.

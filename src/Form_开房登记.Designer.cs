@@ -79,12 +79,12 @@ namespace 蓝牛宾馆管理系统
             this.押金.Location = new System.Drawing.Point(345, 80);
             this.押金.Size = new System.Drawing.Size(100, 21);
             this.押金.Maximum = 1000000;
-            this.入住.AutoSize = true;
             this.入住.Checked = true;
-            this.入住.Location = new System.Drawing.Point(345, 112);
+            this.入住.Location = new System.Drawing.Point(345, 110);
+            this.入住.Size = new System.Drawing.Size(55, 24);
             this.入住.Text = "入住";
-            this.预订.AutoSize = true;
-            this.预订.Location = new System.Drawing.Point(400, 112);
+            this.预订.Location = new System.Drawing.Point(400, 110);
+            this.预订.Size = new System.Drawing.Size(55, 24);
             this.预订.Text = "预订";
             this.确定.Location = new System.Drawing.Point(270, 210);
             this.确定.Size = new System.Drawing.Size(80, 28);

@@ -29,9 +29,9 @@ namespace 蓝牛宾馆管理系统
             user.b_identity = 证件类型.Text.Trim();
             user.b_num = 证件号码.Text.Trim();
             user.b_vip = VIP号.Text.Trim();
-            g_room.b_day = (int)天数.Value;
-            g_room.b_people = (int)人数.Value;
-            g_room.b_money = (int)押金.Value;
+            g_room.b_day = (int)Form1.Get_数值(天数);
+            g_room.b_people = (int)Form1.Get_数值(人数);
+            g_room.b_money = (int)Form1.Get_数值(押金);
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace 蓝牛宾馆管理系统
                 return;
             }
             DataTable dt = database.query("INSERT INTO b_room (b_num,b_type,b_floor,b_state,b_Price,b_phone) VALUES (@p0,@p1,@p2,0,@p3,@p4); SELECT LAST_INSERT_ID()",
-                房号.Text.Trim(), 类型.SelectedIndex, (int)楼层.Value, (double)单价.Value, 电话.Text.Trim());
+                房号.Text.Trim(), 类型.SelectedIndex, (int)Form1.Get_数值(楼层), (double)Form1.Get_数值(单价), 电话.Text.Trim());
             Form1.gg_room_list.Add(Form1.Get_客房SQL(Convert.ToInt32(dt.Rows[0].ItemArray[0].ToString())));
             Form1.g_刷新 = true;
             Write_列表();
@@ -83,8 +83,8 @@ namespace 蓝牛宾馆管理系统
             room r = Form1.gg_room_list[listView1.SelectedIndices[0]];
             r.a_num = 房号.Text.Trim();
             r.a_type = 类型.SelectedIndex;
-            r.a_floor = (int)楼层.Value;
-            r.a_Price = (double)单价.Value;
+            r.a_floor = (int)Form1.Get_数值(楼层);
+            r.a_Price = (double)Form1.Get_数值(单价);
             r.a_phone = 电话.Text.Trim();
             if (状态.Enabled && r.b_state != g_状态[状态.SelectedIndex])
             {
