@@ -6,6 +6,7 @@ bash setup.sh hotel_test
 dotnet build tests/Tests.csproj
 if [ -z "$DISPLAY" ]; then
     Xvfb :98 >/dev/null 2>&1 &
+    trap "kill $!" EXIT
     export DISPLAY=:98
     sleep 2
 fi
