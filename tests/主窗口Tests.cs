@@ -68,7 +68,7 @@ namespace Tests
         {
             清空();
             room r = 加客房("201", 1, 200);
-            r.b_userid = System.Convert.ToInt32(值("INSERT INTO b_user (b_name,b_identity,b_num) VALUES ('李四','身份证','110'); SELECT LAST_INSERT_ID()"));
+            r.b_userid = 加客人("李四");
             r.b_other = "靠窗";
             Form1.Write_客房(r);
             打开();

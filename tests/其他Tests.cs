@@ -35,7 +35,7 @@ namespace Tests
         public void 日志列出写入的记录_最新在前()
         {
             清空();
-            int uid = Convert.ToInt32(值("INSERT INTO b_user (b_name) VALUES ('张三'); SELECT LAST_INSERT_ID()"));
+            int uid = 加客人("张三");
             Form1.write_log("1", "101", "B1", "开房", uid.ToString(), "1", "开房 张三");
             Form1.write_log("1", "101", "B1", "退房", uid.ToString(), "1", "退房 O'Neil");
             ListView list = 控件<ListView>(new Form_日志(), "listView1");

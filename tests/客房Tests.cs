@@ -16,11 +16,6 @@ namespace Tests
             return Convert.ToInt64(值("SELECT COUNT(*) FROM b_Log"));
         }
 
-        static int 加客人(string name)
-        {
-            return Convert.ToInt32(值("INSERT INTO b_user (b_name) VALUES (@p0); SELECT LAST_INSERT_ID()", name));
-        }
-
         [Fact]
         public void 开房登记写入客人客房和日志()
         {

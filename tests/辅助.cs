@@ -42,6 +42,11 @@ namespace Tests
             return r;
         }
 
+        public static int 加客人(string name)
+        {
+            return Convert.ToInt32(值("INSERT INTO b_user (b_name) VALUES (@p0); SELECT LAST_INSERT_ID()", name));
+        }
+
         public static object 值(string sql, params object[] 参数)
         {
             return database.query(sql, 参数).Rows[0].ItemArray[0];
