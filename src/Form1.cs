@@ -87,18 +87,22 @@ namespace 蓝牛宾馆管理系统
         public static int Get_天数(DateTime startTime, DateTime endTime)
         {
 
-            // A start before noon moves back 12 + Hour hours, which lands at noon of the previous
-            // day. For example, 09:00 on day 1 becomes 12:00 on day 0, so an early arrival counts
-            // the night before.
+            // A start before noon moves back to noon of the previous day, so an early arrival
+            // counts the night before, and a later start to noon of its own day. For example,
+            // 09:30 on day 1 becomes 12:00 on day 0, and 23:00 on day 1 becomes 12:00 on day 1.
             if (startTime.Hour < 12)                 //入住时间小于中午十二点
             {
-                startTime = startTime.AddHours(-12 - startTime.Hour);
+                startTime = startTime.Date.AddHours(-12);
             }
-            // An end after noon moves on 36 - Hour hours, to noon of the next day. For example,
-            // 14:00 and 21:00 on day 2 both become 12:00 on day 3.
+            else
+            {
+                startTime = startTime.Date.AddHours(12);
+            }
+            // An end after noon moves on to noon of the next day. For example, 14:00 and 21:30 on
+            // day 2 both become 12:00 on day 3.
             if (endTime.Hour > 12)
             {
-                endTime = endTime.AddHours(36 - endTime.Hour);
+                endTime = endTime.Date.AddHours(36);
             }
 
             TimeSpan span = new TimeSpan(endTime.Ticks - startTime.Ticks);
@@ -284,7 +288,7 @@ namespace 蓝牛宾馆管理系统
             // Removal goes from the end because removing an item shifts the later indices down.
             for (int j = panel2.Controls.Count - 1; j >= 0; j--) //j--  倒序逆序
             {
-                panel2.Controls.RemoveAt(j);//移除指定位置的控件
+                panel2.Controls[j].Dispose();//释放并移除指定位置的控件
             }
 
             // Tiles per row: the panel width divided by 86. For example, 776 px gives 9 tiles.

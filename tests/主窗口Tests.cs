@@ -57,6 +57,7 @@ namespace Tests
             Panel panel3 = 控件<Panel>(frm, "panel3");
             调用(frm, "btn_type_click", 按钮(panel3, "1"), null);   //大床房
             Assert.Equal(new[] { r.id.ToString() }, 客房按钮().Select(b => b.Name));
+            Assert.True(tiles.All(b => b.IsDisposed));
 
             控件<ComboBox>(frm, "comboBox1").SelectedIndex = 5;   //维修客房
             调用(frm, "btn_type_click", 按钮(panel3, "-1"), null);

@@ -154,6 +154,8 @@ namespace Tests
         [InlineData("2026-12-01 14:00", "2026-12-02 21:00", 2)]
         [InlineData("2026-12-01 14:00", "2026-12-02 11:00", 1)]
         [InlineData("2026-12-01 09:00", "2026-12-02 11:00", 2)]
+        [InlineData("2026-12-01 23:00", "2026-12-02 10:00", 1)]
+        [InlineData("2026-12-01 09:45", "2026-12-03 00:30", 3)]
         public void 天数按中午计算(string 入住, string 退房, int 天数)
         {
             Assert.Equal(天数, Form1.Get_天数(DateTime.Parse(入住), DateTime.Parse(退房)));
