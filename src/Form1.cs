@@ -208,63 +208,63 @@ namespace 蓝牛宾馆管理系统
         /// in panel2 is cast to Button, so panel2 must hold only buttons. A room whose tile is
         /// hidden by the filter is skipped.
         /// </summary>
-        public void Edit按钮(room t_toom)       //生成按钮
+        public void Edit按钮(room t_room)       //生成按钮
         {
 
             for (int i = 0; i < panel2.Controls.Count; i++)
             {
                 Button btn = (Button)panel2.Controls[i];
 
-                if (btn.Name == t_toom.id.ToString())
+                if (btn.Name == t_room.id.ToString())
                 {
                     User user = new User();
                     Color cs_color = new Color();
                     string name = "";
 
                     int day;
-                    switch (t_toom.b_state)
+                    switch (t_room.b_state)
                     {
                         case 0:
                             cs_color = 空.BackColor;
                             // a_type indexes gg_room_type, so an a_type beyond the ini list
                             // throws.
-                            name = gg_room_type[t_toom.a_type] + "\r\n" + t_toom.a_num + "\r\n￥" + t_toom.a_Price;
+                            name = gg_room_type[t_room.a_type] + "\r\n" + t_room.a_num + "\r\n￥" + t_room.a_Price;
                             break;
                         case 1:
                             cs_color = 入住.BackColor;
                             // Days still booked: b_day minus the days already counted by Get_天数.
                             // It goes negative once the stay passes b_day.
-                            day = t_toom.b_day - Get_天数(Convert.ToDateTime(t_toom.b_inDate), DateTime.Now);
+                            day = t_room.b_day - Get_天数(Convert.ToDateTime(t_room.b_inDate), DateTime.Now);
 
-                             user = Get_客户("SELECT * FROM b_user WHERE ID=" + t_toom.b_userid.ToString());
+                             user = Get_客户("SELECT * FROM b_user WHERE ID=" + t_room.b_userid.ToString());
 
-                                name = gg_room_type[t_toom.a_type] + "\r\n" + t_toom.a_num + "(" + day.ToString() + ")\r\n" + user.b_name;
+                                name = gg_room_type[t_room.a_type] + "\r\n" + t_room.a_num + "(" + day.ToString() + ")\r\n" + user.b_name;
 
                             break;
                         case 2:
                             cs_color = 预订.BackColor;
 
-                            user = Get_客户("SELECT * FROM b_user WHERE ID=" + t_toom.b_userid.ToString());
+                            user = Get_客户("SELECT * FROM b_user WHERE ID=" + t_room.b_userid.ToString());
 
-                            name = gg_room_type[t_toom.a_type] + "\r\n" + t_toom.a_num + "\r\n" + user.b_name;
+                            name = gg_room_type[t_room.a_type] + "\r\n" + t_room.a_num + "\r\n" + user.b_name;
                             break;
                         case 3:
                             cs_color = 清洁.BackColor;
 
-                            name = gg_room_type[t_toom.a_type] + "\r\n" + t_toom.a_num + "\r\n清洁中";
+                            name = gg_room_type[t_room.a_type] + "\r\n" + t_room.a_num + "\r\n清洁中";
                             break;
                         case 4:
                             cs_color = 维修.BackColor;
 
 
-                            name = gg_room_type[t_toom.a_type] + "\r\n" + t_toom.a_num + "\r\n维修中";
+                            name = gg_room_type[t_room.a_type] + "\r\n" + t_room.a_num + "\r\n维修中";
                             break;
                         case 5:
                             cs_color = 自用.BackColor;
 
                
 
-                                name = gg_room_type[t_toom.a_type] + "\r\n" + t_toom.a_num + "\r\n自用";
+                                name = gg_room_type[t_room.a_type] + "\r\n" + t_room.a_num + "\r\n自用";
                             break;
                     }
                     // A state outside 0 to 5 leaves name empty, and the tile keeps its old look.
