@@ -421,9 +421,7 @@ namespace 蓝牛宾馆管理系统
 
             string sql = "SELECT * FROM b_room where ID=" + ID;
 
-            DataTable dt = new DataTable();
-
-            dt = database.query(sql);
+            DataTable dt = database.query(sql);
             for (int i = 0; i < dt.Rows.Count; i++)
             {  r1.id = Convert.ToInt32(dt.Rows[i].ItemArray[0].ToString());
                     r1.a_num = dt.Rows[i].ItemArray[1].ToString();
@@ -454,7 +452,7 @@ namespace 蓝牛宾馆管理系统
             room r1 = new room();
             for (int i = 0; i < gg_room_list.Count; i++)
             {
-                if (num == gg_room_list[i].a_num.ToString())
+                if (num == gg_room_list[i].a_num)
                 {
                     r1 = gg_room_list[i];
                     break;
@@ -565,8 +563,7 @@ namespace 蓝牛宾馆管理系统
                 textBox1.AppendText("宾客人数：" + g_room.b_people + "\r\n");
                 textBox1.AppendText("\r\n");
 
-                User user = new User();
-                user = Get_客户("SELECT * FROM b_user WHERE ID=" + g_room.b_userid.ToString());
+                User user = Get_客户("SELECT * FROM b_user WHERE ID=" + g_room.b_userid.ToString());
                 if (user.b_vip != "")
                 {
                     textBox1.AppendText("客人类型:VIP" + user.b_vip + "\r\n");
@@ -980,8 +977,7 @@ namespace 蓝牛宾馆管理系统
 
                 if (g_room.b_state==1)
                 {
-                    User user = new User();
-                    user = Get_客户2(g_room.b_userid.ToString());
+                    User user = Get_客户2(g_room.b_userid.ToString());
                     Form入住修改 frm = new Form入住修改(g_room, user);
                     frm.Show();
                 }
